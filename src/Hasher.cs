@@ -44,7 +44,10 @@ namespace Hasher.Net
 
         private byte[] ComputeHash(HashAlgorithm algorithm, byte[] bytesToHash)
         {
-            return algorithm.ComputeHash(bytesToHash);
+            using (algorithm)
+            {
+                return algorithm.ComputeHash(bytesToHash);
+            }
         }
     }
 }
