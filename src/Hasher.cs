@@ -3,11 +3,11 @@ using System.Security.Cryptography;
 
 namespace Hasher.Net
 {
+    /// <summary>
+    /// Member names use underscores because hyphens are not allowed in identifiers.
+    /// </summary>
     enum HashingMethod
     {
-        /// <summary>
-        /// Member names use underscores because hyphens are not allowed in identifiers.
-        /// </summary>
         MD5,
         SHA_1,
         SHA_256,
